@@ -21,10 +21,10 @@ public class NexusTests
     }
 
     [Theory]
-    [InlineData(typeof(RFServiceType), RFServiceType.NUMBER_OF_SERVICE_TYPES)]
-    [InlineData(typeof(RFAwakeStatus), RFAwakeStatus.NUMBER_OF_AWAKE_STATUS)]
-    public void SentinelStandsLastAndCountsRealMembers(Type kind, object sentinel)
+    [InlineData(RFServiceType.NUMBER_OF_SERVICE_TYPES)]
+    [InlineData(RFAwakeStatus.NUMBER_OF_AWAKE_STATUS)]
+    public void SentinelStandsLastAndCountsRealMembers(object sentinel)
     {
-        Assert.Equal(Enum.GetValues(kind).Length - 1, (int)sentinel);
+        Assert.Equal(Enum.GetValues(sentinel.GetType()).Length - 1, (int)sentinel);
     }
 }
